@@ -1,4 +1,3 @@
-using EFConsole7;
 using System;
 
 namespace EFConsole7
